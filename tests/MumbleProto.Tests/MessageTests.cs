@@ -197,7 +197,6 @@ namespace MumbleProto.Tests
             };
 
             var fields = Wire.FieldNumbers(Wire.Write(message));
-            Assert.DoesNotContain(5, fields);
             Assert.Equal(new[] { 1, 2, 3, 3, 4, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19 }, fields);
             var read = Wire.RoundTrip(message);
             Assert.Equal(1u, read.session);

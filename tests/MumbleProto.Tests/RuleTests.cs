@@ -22,7 +22,7 @@ namespace MumbleProto.Tests
         [Fact]
         public void OptionalPresence_SpecifiedStoresDefaultClearsAndKeeps()
         {
-            // Nullable-compare setters (Mumble.cs, DataAccessObject.cs, Mumble.2.cs) and HasValue
+            // Nullable-compare setters (Mumble.cs, UserStats.cs, ACL.cs) and HasValue
             // setters (PermissionQuery.cs, CodecVersion.cs, UserList.cs) each take all three turns.
             var version = new Version { versionSpecified = true, osSpecified = true };
             var stats = new UserStats { sessionSpecified = true };

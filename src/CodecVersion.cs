@@ -49,7 +49,7 @@ namespace MumbleProto
         {
             // Unset reads as false; check opusSpecified to know whether a value was received.
             get { return _opus ?? false; }
-            set { _opus = new bool?(value); }
+            set { _opus = value; }
         }
 
         /// <summary>Gets or sets whether the value was explicitly instantiated</summary>
@@ -62,7 +62,7 @@ namespace MumbleProto
                 // Setting true on an unset field stores false and sends it; setting false clears
                 // it.
                 if (value == !_opus.HasValue)
-                    _opus = value ? new bool?(opus) : new bool?();
+                    _opus = value ? opus : (bool?)null;
             }
         }
 

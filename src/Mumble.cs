@@ -56,7 +56,7 @@ namespace MumbleProto {
       get { return _release != null; }
       set {
         if (value == (_release == null))
-          _release = value ? this.release : (string)null;
+          _release = value ? this.release : null;
       }
     }
     private bool ShouldSerializerelease() { return this.releaseSpecified; }
@@ -74,7 +74,7 @@ namespace MumbleProto {
       get { return _os != null; }
       set {
         if (value == (_os == null))
-          _os = value ? this.os : (string)null;
+          _os = value ? this.os : null;
       }
     }
     private bool ShouldSerializeos() { return this.osSpecified; }
@@ -92,7 +92,7 @@ namespace MumbleProto {
       get { return _os_version != null; }
       set {
         if (value == (_os_version == null))
-          _os_version = value ? this.os_version : (string)null;
+          _os_version = value ? this.os_version : null;
       }
     }
     private bool ShouldSerializeos_version() { return this.os_versionSpecified; }
@@ -140,7 +140,7 @@ namespace MumbleProto {
       get { return _username != null; }
       set {
         if (value == (_username == null))
-          _username = value ? this.username : (string)null;
+          _username = value ? this.username : null;
       }
     }
     private bool ShouldSerializeusername() { return this.usernameSpecified; }
@@ -160,7 +160,7 @@ namespace MumbleProto {
       get { return _password != null; }
       set {
         if (value == (_password == null))
-          _password = value ? this.password : (string)null;
+          _password = value ? this.password : null;
       }
     }
     private bool ShouldSerializepassword() { return this.passwordSpecified; }
@@ -507,7 +507,7 @@ namespace MumbleProto {
       get { return _reason != null; }
       set {
         if (value == (_reason == null))
-          _reason = value ? this.reason : (string)null;
+          _reason = value ? this.reason : null;
       }
     }
     private bool ShouldSerializereason() { return this.reasonSpecified; }
@@ -575,7 +575,7 @@ namespace MumbleProto {
       get { return _welcome_text != null; }
       set {
         if (value == (_welcome_text == null))
-          _welcome_text = value ? this.welcome_text : (string)null;
+          _welcome_text = value ? this.welcome_text : null;
       }
     }
     private bool ShouldSerializewelcome_text() { return this.welcome_textSpecified; }

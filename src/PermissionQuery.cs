@@ -26,7 +26,7 @@ namespace MumbleProto
         {
             // Unset reads as 0, so channel_idSpecified is the only way to tell it from channel 0.
             get { return _channel_id ?? 0U; }
-            set { _channel_id = new uint?(value); }
+            set { _channel_id = value; }
         }
 
         /// <summary>Gets or sets whether the value was explicitly instantiated</summary>
@@ -39,7 +39,7 @@ namespace MumbleProto
                 // Acts only on a change of state, so setting true twice keeps the value. On an
                 // unset field it stores 0, which is then sent.
                 if (value == !_channel_id.HasValue)
-                    _channel_id = value ? new uint?(channel_id) : new uint?();
+                    _channel_id = value ? channel_id : (uint?)null;
             }
         }
 
@@ -61,7 +61,7 @@ namespace MumbleProto
         {
             // Unset reads as 0, the same as a set value with no bits.
             get { return _permissions ?? 0U; }
-            set { _permissions = new uint?(value); }
+            set { _permissions = value; }
         }
 
         /// <summary>Gets or sets whether the value was explicitly instantiated</summary>
@@ -72,7 +72,7 @@ namespace MumbleProto
             set
             {
                 if (value == !_permissions.HasValue)
-                    _permissions = value ? new uint?(permissions) : new uint?();
+                    _permissions = value ? permissions : (uint?)null;
             }
         }
 
@@ -95,7 +95,7 @@ namespace MumbleProto
             // Unset reads as false, the same as an explicit false; only flushSpecified tells them
             // apart, and only a set value is sent.
             get { return _flush ?? false; }
-            set { _flush = new bool?(value); }
+            set { _flush = value; }
         }
 
         /// <summary>Gets or sets whether the value was explicitly instantiated</summary>
@@ -106,7 +106,7 @@ namespace MumbleProto
             set
             {
                 if (value == !_flush.HasValue)
-                    _flush = value ? new bool?(flush) : new bool?();
+                    _flush = value ? flush : (bool?)null;
             }
         }
 

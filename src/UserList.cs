@@ -90,7 +90,7 @@ namespace MumbleProto
                     // on keeps the getter's value, so an unset name becomes "" and is then sent;
                     // turning it off drops the value.
                     if (value == (_name == null))
-                        _name = value ? name : (string) null;
+                        _name = value ? name : null;
                 }
             }
 
@@ -125,7 +125,7 @@ namespace MumbleProto
                 set
                 {
                     if (value == (_last_seen == null))
-                        _last_seen = value ? last_seen : (string) null;
+                        _last_seen = value ? last_seen : null;
                 }
             }
 
@@ -148,7 +148,7 @@ namespace MumbleProto
                 // Unset reads as 0, which is also a valid channel id; check last_channelSpecified
                 // before trusting it.
                 get { return _last_channel ?? 0U; }
-                set { _last_channel = new uint?(value); }
+                set { _last_channel = value; }
             }
 
             /// <summary>Gets or sets whether the value was explicitly instantiated</summary>
@@ -161,7 +161,7 @@ namespace MumbleProto
                     // For an unset channel, setting true stores 0 and sends 0; setting false
                     // clears it so nothing is sent.
                     if (value == !_last_channel.HasValue)
-                        _last_channel = value ? new uint?(last_channel) : new uint?();
+                        _last_channel = value ? last_channel : (uint?)null;
                 }
             }
 

@@ -235,7 +235,7 @@ namespace MumbleProto {
 		[global::ProtoBuf.ProtoMemberAttribute(14, IsRequired = false, Name=@"address", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public byte[] address
 		{
-			get { return _address ?? null; }
+			get { return _address; }
 			set { _address = value; }
 		}
 		[global::System.Xml.Serialization.XmlIgnore]
